@@ -515,7 +515,7 @@ namespace VDJ_PCOptimizer
 		{
 			try
 			{
-				Process[] processesByName = Process.GetProcessesByName("[" + TaskName + "]");
+				Process[] processesByName = Process.GetProcessesByName(TaskName);
 				for (int i = 0; i < processesByName.Length; i++)
 				{
 					processesByName[i].Kill();
@@ -554,7 +554,7 @@ namespace VDJ_PCOptimizer
 		{
 			try
 			{
-				Process[] processesByName = Process.GetProcessesByName("[" + TaskName + "]");
+				Process[] processesByName = Process.GetProcessesByName(TaskName);
 				for (int i = 0; i < processesByName.Length; i++)
 				{
 					processesByName[i].Start();
@@ -768,7 +768,7 @@ namespace VDJ_PCOptimizer
 				}
 				break;
 			case 1:
-				if (Process.GetProcessesByName("[" + e.Row.Cells[1].Value.ToString() + "]").Length != 0)
+				if (Process.GetProcessesByName(e.Row.Cells[1].Value.ToString()).Length != 0)
 				{
 					e.Row.Cells[6].Value = (object)Beenden;
 					((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Red;
@@ -780,7 +780,7 @@ namespace VDJ_PCOptimizer
 				}
 				break;
 			case 2:
-				if (Process.GetProcessesByName("[" + e.Row.Cells[1].Value.ToString() + "]").Length != 0)
+				if (Process.GetProcessesByName(e.Row.Cells[1].Value.ToString()).Length != 0)
 				{
 					e.Row.Cells[6].Value = (object)Beenden;
 					((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Red;
@@ -962,7 +962,7 @@ namespace VDJ_PCOptimizer
 			{
 				MessageBox.Show(ex.Message);
 			}
-			base.Text = "VDJ-PCOptimizer     " + DatenDatei + " .." + openFileDialog1.FileName.Substring(openFileDialog1.FileName.LastIndexOf("\\"));
+			base.Text = "VDJ-PCOptimizer     " + DatenDatei + " .." + openFileDialog1.FileName.Substring(openFileDialog1.FileName.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 		}
 
 		private string CMDAufruf(string Argument, string Anwendung)
