@@ -204,7 +204,7 @@ namespace Infragistics.Win.UltraWinGrid
 			foreach (UltraGridColumn column in Band.Columns)
 			{
 				DataColumn data = source.Table.Columns[column.Key];
-				DataGridViewColumn shown = data == null ? new DataGridViewButtonColumn() : data.DataType == typeof(bool) ? new DataGridViewCheckBoxColumn() : column.ValueListKey != null ? new DataGridViewComboBoxColumn { ValueMember = "DataValue", DisplayMember = "DisplayText" } : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+				DataGridViewColumn shown = data == null ? new DataGridViewButtonColumn() : data.DataType == typeof(bool) ? new DataGridViewCheckBoxColumn() : column.ValueListKey != null ? new DataGridViewComboBoxColumn { ValueMember = "DataValue", DisplayMember = "DisplayText", CellTemplate = new ValueListCell() } : (DataGridViewColumn)new DataGridViewTextBoxColumn();
 				shown.DataPropertyName = data?.ColumnName;
 				shown.FillWeight = column.Width;
 				view.Columns.Add(shown);
@@ -302,6 +302,23 @@ namespace Infragistics.Win.UltraWinGrid
 			DataRow data = source.Table.NewRow();
 			source.Table.Rows.Add(data);
 			InitializeRow?.Invoke(this, new InitializeRowEventArgs(Row(data)));
+		}
+	}
+
+	// A list cell that keeps the DataValue of the item whose text was chosen, and opens on the item it shows.
+	internal class ValueListCell : DataGridViewComboBoxCell
+	{
+		private ValueListItemsCollection ValueListItems => (ValueListItemsCollection)((DataGridViewComboBoxColumn)OwningColumn).DataSource;
+
+		public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+		{
+			return ValueListItems.Find(item => item.DisplayText == (string)formattedValue)?.DataValue;
+		}
+
+		public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+		{
+			base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+			((ComboBox)DataGridView.EditingControl).SelectedIndex = ValueListItems.FindIndex(item => item.DisplayText == (string)initialFormattedValue);
 		}
 	}
 

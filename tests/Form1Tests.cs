@@ -152,6 +152,21 @@ public class Form1Tests : IDisposable
 	}
 
 	[Fact]
+	public void KindChosenInTheGridIsKept()
+	{
+		UltraGridBase grid = Start(Row("Eins", "a", 1, "im", true), Row("Zwei", "b", 0, "im", true));
+		DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+		view.CurrentCell = view.Rows[0].Cells[2];
+		view.BeginEdit(false);
+		ComboBox list = (ComboBox)view.EditingControl;
+		Assert.Equal("Application", list.Text);
+		list.SelectedIndex = 2;
+		view.CurrentCell = view.Rows[1].Cells[0];
+		Assert.Equal(1, view.CurrentCell.RowIndex);
+		Assert.Equal(2, grid.Rows[0].Cells[2].Value);
+	}
+
+	[Fact]
 	public void MetersShowCpuAndMemory()
 	{
 		Start();
