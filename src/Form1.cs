@@ -164,7 +164,7 @@ namespace VDJ_PCOptimizer
 			stringsAnpassen(language);
 			try
 			{
-				ultraDataSource1.LoadFromXml(Properties.Settings.Default.XMLFile, true);
+				((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).Rows.Refresh(RefreshRow.FireInitializeRow);
 			}
 			catch (Exception ex)
 			{
@@ -461,20 +461,27 @@ namespace VDJ_PCOptimizer
 				language = Properties.Settings.Default.language;
 			}
 			stringsAnpassen(language);
-			ultraDataSource1.LoadFromXml(Properties.Settings.Default.XMLFile, true);
+			cpuCounter = new PerformanceCounter("Processor", "% Processor Time", "_Total");
+			ramCounter = new PerformanceCounter("Memory", "Available MBytes");
+			try
+			{
+				ultraDataSource1.LoadFromXml(Properties.Settings.Default.XMLFile, true);
+			}
+			catch (Exception ex)
+			{
+				NewFile = 1;
+				MessageBox.Show(ex.Message);
+			}
 			DiasableUAC();
 			timer1.Enabled = true;
 			timer1.Start();
-			cpuCounter = new PerformanceCounter("Processor", "% Processor Time", "_Total");
-			ramCounter = new PerformanceCounter("Memory", "Available MBytes");
 		}
 
 		private void ultraButton1_Click(object sender, EventArgs e)
 		{
 			if (Properties.Settings.Default.FirstStart)
 			{
-				saveFileDialog1.ShowDialog();
-				if (!string.IsNullOrEmpty(saveFileDialog1.FileName))
+				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 				{
 					ultraDataSource1.SaveAsXml(saveFileDialog1.FileName, true);
 					Properties.Settings.Default.FirstStart = false;
@@ -555,9 +562,9 @@ namespace VDJ_PCOptimizer
 			try
 			{
 				Process[] processesByName = Process.GetProcessesByName(TaskName);
-				for (int i = 0; i < processesByName.Length; i++)
+				if (processesByName.Length == 0)
 				{
-					processesByName[i].Start();
+					Process.Start(TaskName);
 				}
 				Ergebnis = "0";
 			}
@@ -577,7 +584,7 @@ namespace VDJ_PCOptimizer
 				{
 					registryKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\System");
 				}
-				registryKey.SetValue("EnableLUA", (object)1);
+				registryKey.SetValue("EnableLUA", (object)0);
 				registryKey.Close();
 			}
 			catch (Exception)
@@ -595,7 +602,7 @@ namespace VDJ_PCOptimizer
 				{
 					registryKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\System");
 				}
-				registryKey.SetValue("EnableLUA", (object)0);
+				registryKey.SetValue("EnableLUA", (object)1);
 				registryKey.Close();
 			}
 			catch (Exception)
@@ -615,8 +622,7 @@ namespace VDJ_PCOptimizer
 			((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).UpdateData();
 			if (Properties.Settings.Default.FirstStart)
 			{
-				saveFileDialog1.ShowDialog();
-				if (!string.IsNullOrEmpty(saveFileDialog1.FileName))
+				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 				{
 					ultraDataSource1.SaveAsXml(saveFileDialog1.FileName, true);
 					Properties.Settings.Default.FirstStart = false;
@@ -627,8 +633,7 @@ namespace VDJ_PCOptimizer
 			}
 			else if (NewFile == 1)
 			{
-				saveFileDialog1.ShowDialog();
-				if (!string.IsNullOrEmpty(saveFileDialog1.FileName))
+				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 				{
 					ultraDataSource1.SaveAsXml(saveFileDialog1.FileName, true);
 					NewFile = 0;
@@ -669,7 +674,7 @@ namespace VDJ_PCOptimizer
 						}
 						break;
 					case 2:
-						DienstBeenden(e.Cell.Row.Cells[1].Value.ToString());
+						TaskBeenden(e.Cell.Row.Cells[1].Value.ToString());
 						if (Ergebnis == "0")
 						{
 							e.Cell.Row.Cells[6].Value = (object)Starten;
@@ -703,14 +708,14 @@ namespace VDJ_PCOptimizer
 						}
 						break;
 					case 2:
-						DienstStarten(e.Cell.Row.Cells[1].Value.ToString());
+						TaskStarten(e.Cell.Row.Cells[1].Value.ToString());
 						if (Ergebnis == "0")
 						{
 							e.Cell.Row.Cells[6].Value = (object)Beenden;
 						}
 						break;
 					case 3:
-						Ergebnis = CMDAufruf(e.Cell.Row.Cells[3].Value.ToString().Substring(0, e.Cell.Row.Cells[3].Value.ToString().IndexOf("|")), e.Cell.Row.Cells[1].Value.ToString());
+						Ergebnis = CMDAufruf(e.Cell.Row.Cells[3].Value.ToString().Split('|')[0], e.Cell.Row.Cells[1].Value.ToString());
 						if (Ergebnis == "0")
 						{
 							e.Cell.Row.Cells[6].Value = (object)Beenden;
@@ -726,8 +731,7 @@ namespace VDJ_PCOptimizer
 			((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).UpdateData();
 			if (Properties.Settings.Default.FirstStart)
 			{
-				saveFileDialog1.ShowDialog();
-				if (!string.IsNullOrEmpty(saveFileDialog1.FileName))
+				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 				{
 					ultraDataSource1.SaveAsXml(saveFileDialog1.FileName, true);
 					Properties.Settings.Default.FirstStart = false;
@@ -792,12 +796,12 @@ namespace VDJ_PCOptimizer
 				}
 				break;
 			case 3:
-				if (Zahl > 0)
+				if (ProgrammeZaehlen(e.Row.Cells[1].Value.ToString().Replace(".exe", "")) > 0)
 				{
 					e.Row.Cells[6].Value = (object)Beenden;
 					((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Red;
 				}
-				else if (e.Row.Cells[3].Value.ToString().Substring(0, e.Row.Cells[3].Value.ToString().IndexOf("|")) != "0")
+				else if (e.Row.Cells[3].Value.ToString().Split('|')[0] != "0")
 				{
 					e.Row.Cells[6].Value = (object)Starten;
 					((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Green;
@@ -816,7 +820,7 @@ namespace VDJ_PCOptimizer
 			foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).Rows)
 			{
 				int num;
-				if (!(bool)row.Cells[5].Value)
+				if (!true.Equals(row.Cells[5].Value))
 				{
 					num = 0;
 				}
@@ -898,7 +902,7 @@ namespace VDJ_PCOptimizer
 			foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).Rows)
 			{
 				int num;
-				if (!(bool)row.Cells[5].Value)
+				if (!true.Equals(row.Cells[5].Value))
 				{
 					num = 0;
 				}
@@ -934,9 +938,9 @@ namespace VDJ_PCOptimizer
 					}
 					break;
 				case 3:
-					if (row.Cells[3].Value.ToString().Substring(0, row.Cells[3].Value.ToString().IndexOf("|")) != "0")
+					if (row.Cells[3].Value.ToString().Split('|')[0] != "0")
 					{
-						Ergebnis = CMDAufruf(row.Cells[3].Value.ToString().Substring(0, row.Cells[3].Value.ToString().IndexOf("|")), row.Cells[1].Value.ToString());
+						Ergebnis = CMDAufruf(row.Cells[3].Value.ToString().Split('|')[0], row.Cells[1].Value.ToString());
 						if (Ergebnis == "0")
 						{
 							row.Cells[6].Value = (object)Beenden;
@@ -957,6 +961,7 @@ namespace VDJ_PCOptimizer
 			try
 			{
 				ultraDataSource1.LoadFromXml(openFileDialog1.FileName, true);
+				Properties.Settings.Default.XMLFile = openFileDialog1.FileName;
 			}
 			catch (Exception ex)
 			{

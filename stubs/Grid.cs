@@ -117,6 +117,8 @@ namespace Infragistics.Win.UltraWinGrid
 
 	public enum RowConnectorStyle { }
 
+	public enum RefreshRow { FireInitializeRow }
+
 	public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
 
 	public delegate void CellEventHandler(object sender, CellEventArgs e);
@@ -182,7 +184,7 @@ namespace Infragistics.Win.UltraWinGrid
 
 		public UltraGridLayout DisplayLayout { get; } = new UltraGridLayout();
 
-		public List<UltraGridRow> Rows => source.Table.Rows.Cast<DataRow>().Select(Row).ToList();
+		public RowsCollection Rows => new RowsCollection(source.Table.Rows.Cast<DataRow>().Select(Row), row => InitializeRow?.Invoke(this, new InitializeRowEventArgs(row)));
 
 		private UltraGridBand Band => DisplayLayout.Bands[0];
 
@@ -242,10 +244,7 @@ namespace Infragistics.Win.UltraWinGrid
 		private void Source_RowsLoaded(object sender, EventArgs e)
 		{
 			rows.Clear();
-			foreach (UltraGridRow row in Rows)
-			{
-				InitializeRow?.Invoke(this, new InitializeRowEventArgs(row));
-			}
+			Rows.Refresh(RefreshRow.FireInitializeRow);
 		}
 
 		private UltraGridCell CellAt(int rowIndex, int columnIndex)
@@ -319,6 +318,22 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
 			((ComboBox)DataGridView.EditingControl).SelectedIndex = ValueListItems.FindIndex(item => item.DisplayText == (string)initialFormattedValue);
+		}
+	}
+
+	// The grid's rows; Refresh fires InitializeRow for each of them again.
+	public class RowsCollection : List<UltraGridRow>
+	{
+		private readonly Action<UltraGridRow> initializeRow;
+
+		internal RowsCollection(IEnumerable<UltraGridRow> rows, Action<UltraGridRow> initializeRow) : base(rows)
+		{
+			this.initializeRow = initializeRow;
+		}
+
+		public void Refresh(RefreshRow action)
+		{
+			ForEach(initializeRow);
 		}
 	}
 

@@ -36,6 +36,11 @@ public class Form1Tests : IDisposable
 		File.WriteAllText(services, "Running1 Running\nStopped1 Stopped\n");
 		File.Copy("/bin/sleep", Path.Combine(dir, "napper"));
 		Environment.SetEnvironmentVariable("SERVICE_STATES", services);
+		// "napper" on PATH starts the napper by its name, as an application is started
+		string bin = Directory.CreateDirectory(Path.Combine(dir, "bin")).FullName;
+		File.WriteAllText(Path.Combine(bin, "napper"), $"#!/bin/sh\nexec {Path.Combine(dir, "napper")} 600\n");
+		Process.Start("chmod", "+x " + Path.Combine(bin, "napper")).WaitForExit();
+		Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
 	}
 
 	public void Dispose()
@@ -47,6 +52,9 @@ public class Form1Tests : IDisposable
 		}
 		Directory.Delete(dir, true);
 	}
+
+	// A row whose optimize element is missing: its cell holds no value.
+	private const string NoOptimize = "<Row><Name>O</Name><File-Name>o.exe</File-Name><Art>3</Art><Schalter>0|/f /im</Schalter></Row>";
 
 	private static string Row(string name, string file, int art, string schalter, bool optimize)
 	{
@@ -67,6 +75,12 @@ public class Form1Tests : IDisposable
 	private void StartNapper()
 	{
 		napper = Process.Start(new ProcessStartInfo(Path.Combine(dir, "napper"), "600") { UseShellExecute = false });
+	}
+
+	// Answers the next dialog: the shell commands (xdotool) run 3 s later.
+	private static void Answer(string commands)
+	{
+		Process.Start(new ProcessStartInfo("sh", $"-c \"sleep 3; {commands}\"") { UseShellExecute = false });
 	}
 
 	private T Get<T>(string field)
@@ -101,7 +115,12 @@ public class Form1Tests : IDisposable
 		UltraGridBase grid = Start(Row("Eins", "a", 3, "0|/f /im", true), Row("Zwei", "b", 3, "0|/f /im", false));
 		Assert.Equal(new[] { "Eins", "Zwei" }, grid.Rows.Select(row => row.Cells[0].Value));
 		Assert.EndsWith("data.xml", form.Text);
-		Assert.Equal(1, Uac());
+		Assert.Equal(0, Uac());
+		form.Dispose();
+		File.Delete(data);
+		Answer("xdotool key Return");
+		form = new Form1();
+		Assert.Empty(Get<UltraGridBase>("ultraGrid1").Rows);
 	}
 
 	[Fact]
@@ -114,14 +133,14 @@ public class Form1Tests : IDisposable
 		Settings.Default.Reload();
 		Assert.Equal(3, Settings.Default.language);
 		Assert.Contains("<Name>Geändert</Name>", File.ReadAllText(data));
-		Assert.Equal(0, Uac());
+		Assert.Equal(1, Uac());
 	}
 
 	[Fact]
-	public void LanguageSwitchRelabelsAndRereads()
+	public void LanguageSwitchRelabelsAndKeepsEdits()
 	{
 		UltraGridBase grid = Start(Row("Eins", "a", 3, "0|/f /im", true));
-		File.WriteAllText(data, "<DocumentElement>" + Row("Neu", "b", 3, "0|/f /im", true) + "</DocumentElement>");
+		grid.Rows[0].Cells[0].Value = "Neu";
 		Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>("ultraComboEditor1").SelectedIndex = 0;
 		Assert.Equal("Beenden/Starten", grid.DisplayLayout.Bands[0].Columns[6].Header.Caption);
 		Assert.Equal(new[] { "Für VDJ optimieren", "Optimierungen zurücksetzen", "Daten-Datei" }, new[] { "ultraButton1", "ultraButton2", "ultraButton3" }.Select(name => Get<Control>(name).Text));
@@ -195,15 +214,19 @@ public class Form1Tests : IDisposable
 	public void RowButtonStopsAndStartsOneEntry()
 	{
 		StartNapper();
-		UltraGridBase grid = Start(Row("R", "Running1", 0, "im", true), Row("N", "napper.exe", 3, "0|/f /im", true));
+		UltraGridBase grid = Start(Row("R", "Running1", 0, "im", true), Row("N", "napper.exe", 3, "0|/f /im", true), Row("D", "napper", 2, "im", true));
 		Call("timer1_Tick");
 		Call("ultraGrid1_ClickCellButton", new CellEventArgs(grid.Rows[0].Cells[6]));
 		Assert.Equal("Stopped", State("Running1"));
 		Assert.Equal("Start", grid.Rows[0].Cells[6].Value);
 		Call("ultraGrid1_ClickCellButton", new CellEventArgs(grid.Rows[0].Cells[6]));
 		Assert.Equal("Running", State("Running1"));
-		Call("ultraGrid1_ClickCellButton", new CellEventArgs(grid.Rows[1].Cells[6]));
+		Call("ultraGrid1_ClickCellButton", new CellEventArgs(grid.Rows[2].Cells[6]));
 		Assert.True(napper.WaitForExit(5000));
+		Call("ultraGrid1_ClickCellButton", new CellEventArgs(grid.Rows[2].Cells[6]));
+		Assert.True(SpinWait.SpinUntil(() => Process.GetProcessesByName("napper").Length > 0, 5000));
+		Call("ultraGrid1_ClickCellButton", new CellEventArgs(grid.Rows[1].Cells[6]));
+		Assert.True(SpinWait.SpinUntil(() => Process.GetProcessesByName("napper").Length == 0, 5000));
 	}
 
 	[Fact]
@@ -211,23 +234,32 @@ public class Form1Tests : IDisposable
 	{
 		StartNapper();
 		File.AppendAllText(services, "Running2 Running\n");
-		UltraGridBase grid = Start(Row("R", "Running1", 0, "im", true), Row("N", "napper.exe", 3, "0|/f /im", true), Row("L", "Running2", 0, "im", false));
+		UltraGridBase grid = Start(NoOptimize, Row("R", "Running1", 0, "im", true), Row("N", "napper.exe", 3, "0|/f /im", true), Row("L", "Running2", 0, "im", false));
 		grid.Rows[0].Cells[0].Value = "Geändert";
 		Call("ultraButton1_Click");
 		Assert.Contains("Geändert", File.ReadAllText(data));
 		Assert.Equal("Stopped", State("Running1"));
 		Assert.True(napper.WaitForExit(5000));
 		Assert.Equal("Running", State("Running2"));
+		Settings.Default.FirstStart = true;
+		Answer("xdotool key Escape");
+		Call("ultraButton1_Click");
+		Assert.True(Settings.Default.FirstStart);
 	}
 
 	[Fact]
 	public void ResetStartsTheTickedEntriesAndEnablesUac()
 	{
-		UltraGridBase grid = Start(Row("S", "Stopped1", 0, "im", true), Row("N", "napper.exe", 3, Path.Combine(dir, "napper") + " 600|/f /im", true));
+		UltraGridBase grid = Start(NoOptimize, Row("S", "Stopped1", 0, "im", true), Row("N", "napper.exe", 3, Path.Combine(dir, "napper") + " 600|/f /im", true));
+		grid.Controls.OfType<Button>().Single().PerformClick();
+		UltraGridRow added = grid.Rows.Last();
+		added.Cells[2].Value = 3;
+		added.Cells[5].Value = true;
 		Call("ultraButton2_Click");
 		Assert.Equal("Running", State("Stopped1"));
 		Assert.True(SpinWait.SpinUntil(() => Process.GetProcessesByName("napper").Length > 0, 5000));
-		Assert.Equal(0, Uac());
+		Assert.Equal("Stop", added.Cells[6].Value);
+		Assert.Equal(1, Uac());
 	}
 
 	[Fact]
@@ -241,13 +273,16 @@ public class Form1Tests : IDisposable
 	}
 
 	[Fact]
-	public void ApplicationRowFindsAndEndsItsProcess()
+	public void ApplicationRowIsEndedAndStartedAgain()
 	{
 		StartNapper();
 		UltraGridBase grid = Start(Row("N", "napper", 1, "im", true));
 		AssertStatus(grid.Rows[0], Color.Red, "Stop");
 		Call("ultraButton1_Click");
 		Assert.True(napper.WaitForExit(5000));
+		Call("ultraButton2_Click");
+		Assert.True(SpinWait.SpinUntil(() => Process.GetProcessesByName("napper").Length > 0, 5000));
+		Assert.Equal("Stop", grid.Rows[0].Cells[6].Value);
 	}
 
 	[Fact]
@@ -256,9 +291,11 @@ public class Form1Tests : IDisposable
 		UltraGridBase grid = Start(Row("Eins", "a", 3, "0|/f /im", true));
 		string other = Path.Combine(dir, "other.xml");
 		File.WriteAllText(other, "<DocumentElement>" + Row("Anders", "b", 3, "0|/f /im", true) + "</DocumentElement>");
-		Process.Start(new ProcessStartInfo("sh", $"-c \"sleep 3; xdotool type --delay 30 '{other}'; xdotool key Return\"") { UseShellExecute = false });
+		Answer($"xdotool type --delay 30 '{other}'; xdotool key Return");
 		Call("ultraButton3_Click");
 		Assert.Equal("Anders", grid.Rows.Single().Cells[0].Value);
 		Assert.EndsWith("other.xml", form.Text);
+		Call("ultraButton1_Click");
+		Assert.Contains("Eins", File.ReadAllText(data));
 	}
 }
