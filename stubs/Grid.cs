@@ -184,7 +184,7 @@ namespace Infragistics.Win.UltraWinGrid
 
 		public UltraGridLayout DisplayLayout { get; } = new UltraGridLayout();
 
-		public RowsCollection Rows => new RowsCollection(source.Table.Rows.Cast<DataRow>().Select(Row), row => InitializeRow?.Invoke(this, new InitializeRowEventArgs(row)));
+		public RowsCollection Rows => new RowsCollection(source.Table.Rows.Cast<DataRow>().Select(Row), FireInitializeRow);
 
 		private UltraGridBand Band => DisplayLayout.Bands[0];
 
@@ -225,6 +225,11 @@ namespace Infragistics.Win.UltraWinGrid
 				row = rows[data] = new UltraGridRow(this, data, Band.Columns);
 			}
 			return row;
+		}
+
+		private void FireInitializeRow(UltraGridRow row)
+		{
+			InitializeRow?.Invoke(this, new InitializeRowEventArgs(row));
 		}
 
 		private void ShowBand()
@@ -300,7 +305,7 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			DataRow data = source.Table.NewRow();
 			source.Table.Rows.Add(data);
-			InitializeRow?.Invoke(this, new InitializeRowEventArgs(Row(data)));
+			FireInitializeRow(Row(data));
 		}
 	}
 

@@ -36,11 +36,6 @@ public class Form1Tests : IDisposable
 		File.WriteAllText(services, "Running1 Running\nStopped1 Stopped\n");
 		File.Copy("/bin/sleep", Path.Combine(dir, "napper"));
 		Environment.SetEnvironmentVariable("SERVICE_STATES", services);
-		// "napper" on PATH starts the napper by its name, as an application is started
-		string bin = Directory.CreateDirectory(Path.Combine(dir, "bin")).FullName;
-		File.WriteAllText(Path.Combine(bin, "napper"), $"#!/bin/sh\nexec {Path.Combine(dir, "napper")} 600\n");
-		Process.Start("chmod", "+x " + Path.Combine(bin, "napper")).WaitForExit();
-		Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
 	}
 
 	public void Dispose()
@@ -75,6 +70,11 @@ public class Form1Tests : IDisposable
 	private void StartNapper()
 	{
 		napper = Process.Start(new ProcessStartInfo(Path.Combine(dir, "napper"), "600") { UseShellExecute = false });
+		// "napper" on PATH starts the napper again by its name, as an application is started
+		string bin = Directory.CreateDirectory(Path.Combine(dir, "bin")).FullName;
+		File.WriteAllText(Path.Combine(bin, "napper"), $"#!/bin/sh\nexec {Path.Combine(dir, "napper")} 600\n");
+		Process.Start("chmod", "+x " + Path.Combine(bin, "napper")).WaitForExit();
+		Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
 	}
 
 	// Answers the next dialog: the shell commands (xdotool) run 3 s later.
