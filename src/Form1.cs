@@ -61,7 +61,7 @@ namespace VDJ_PCOptimizer
 
 		private string MessageUAC2 = "";
 
-		private string Name = "";
+		private string StringName = "";
 
 		private string FileName = "";
 
@@ -197,7 +197,7 @@ namespace VDJ_PCOptimizer
 				NeuerEintrag = "Neuer Eintrag...";
 				MessageUAC1 = "Konnte UAC nicht ausschalten!";
 				MessageUAC2 = "Konnte UAC nicht wieder einschalten!";
-				Name = "Name";
+				StringName = "Name";
 				FileName = "Datei-Name";
 				Art = "Art";
 				Schalter = "Schalter";
@@ -231,7 +231,7 @@ namespace VDJ_PCOptimizer
 				NeuerEintrag = "New Entry...";
 				MessageUAC1 = "Could not turn off UAC";
 				MessageUAC2 = "Could not power up UAC again!";
-				Name = "Name";
+				StringName = "Name";
 				FileName = "File-Name";
 				Art = "Art";
 				Schalter = "Switch";
@@ -265,7 +265,7 @@ namespace VDJ_PCOptimizer
 				NeuerEintrag = "Nueva entrada...";
 				MessageUAC1 = "No apague UAC Era!";
 				MessageUAC2 = "No se pudo activar el UAC de nuevo!";
-				Name = "Nombre";
+				StringName = "Nombre";
 				FileName = "nombre de archivo";
 				Art = "especie";
 				Schalter = "conmutador";
@@ -299,7 +299,7 @@ namespace VDJ_PCOptimizer
 				NeuerEintrag = "Nouvelle entrée...";
 				MessageUAC1 = "Ne pas éteindre l'UAC était!";
 				MessageUAC2 = "Impossible de tourner UAC retour!";
-				Name = "Nom";
+				StringName = "Nom";
 				FileName = "Nom du fichier";
 				Art = "genre";
 				Schalter = "interrupteur";
@@ -333,7 +333,7 @@ namespace VDJ_PCOptimizer
 				NeuerEintrag = "新建项目...";
 				MessageUAC1 = "无法关闭UAC！！";
 				MessageUAC2 = "无法再次打开UAC！！";
-				Name = "名称";
+				StringName = "名称";
 				FileName = "程序名称";
 				Art = "类型";
 				Schalter = "开关命令";
@@ -367,7 +367,7 @@ namespace VDJ_PCOptimizer
 				NeuerEintrag = "New Entry...";
 				MessageUAC1 = "Could not turn off UAC";
 				MessageUAC2 = "Could not power up UAC again!";
-				Name = "Name";
+				StringName = "Name";
 				FileName = "File-Name";
 				Art = "Art";
 				Schalter = "Switch";
@@ -396,7 +396,7 @@ namespace VDJ_PCOptimizer
 			valueList.ValueListItems.Add((object)2, Geraet);
 			valueList.ValueListItems.Add((object)3, Sonstiges);
 			((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[2].ValueList = (Infragistics.Win.IValueList)valueList;
-			((Infragistics.Win.UltraWinGrid.HeaderBase)((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[0].Header).Caption = Name;
+			((Infragistics.Win.UltraWinGrid.HeaderBase)((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[0].Header).Caption = StringName;
 			((Infragistics.Win.UltraWinGrid.HeaderBase)((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[1].Header).Caption = FileName;
 			((Infragistics.Win.UltraWinGrid.HeaderBase)((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[2].Header).Caption = Art;
 			((Infragistics.Win.UltraWinGrid.HeaderBase)((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[3].Header).Caption = Schalter;
@@ -472,7 +472,7 @@ namespace VDJ_PCOptimizer
 				NewFile = 1;
 				MessageBox.Show(ex.Message);
 			}
-			DiasableUAC();
+			DisableUAC();
 			timer1.Enabled = true;
 			timer1.Start();
 		}
@@ -501,12 +501,12 @@ namespace VDJ_PCOptimizer
 		{
 			try
 			{
-				ServiceController val = new ServiceController(DienstName);
-				if (val.Status.Equals((object)ServiceControllerStatus.Running))
+				ServiceController service = new ServiceController(DienstName);
+				if (service.Status.Equals((object)ServiceControllerStatus.Running))
 				{
-					val.Stop();
+					service.Stop();
 				}
-				if (val.Status.Equals((object)ServiceControllerStatus.Stopped) || val.Status.Equals((object)ServiceControllerStatus.StopPending))
+				if (service.Status.Equals((object)ServiceControllerStatus.Stopped) || service.Status.Equals((object)ServiceControllerStatus.StopPending))
 				{
 					Ergebnis = "0";
 				}
@@ -540,12 +540,12 @@ namespace VDJ_PCOptimizer
 		{
 			try
 			{
-				ServiceController val = new ServiceController(DienstName);
-				if (val.Status.Equals((object)ServiceControllerStatus.Stopped))
+				ServiceController service = new ServiceController(DienstName);
+				if (service.Status.Equals((object)ServiceControllerStatus.Stopped))
 				{
-					val.Start();
+					service.Start();
 				}
-				if (val.Status.Equals((object)ServiceControllerStatus.Running) || val.Status.Equals((object)ServiceControllerStatus.StartPending))
+				if (service.Status.Equals((object)ServiceControllerStatus.Running) || service.Status.Equals((object)ServiceControllerStatus.StartPending))
 				{
 					Ergebnis = "0";
 				}
@@ -575,7 +575,7 @@ namespace VDJ_PCOptimizer
 			return Ergebnis;
 		}
 
-		private void DiasableUAC()
+		private void DisableUAC()
 		{
 			try
 			{
@@ -752,8 +752,8 @@ namespace VDJ_PCOptimizer
 			case 0:
 				try
 				{
-					ServiceController val = new ServiceController(e.Row.Cells[1].Value.ToString());
-					if (val.Status.Equals((object)ServiceControllerStatus.Stopped) || val.Status.Equals((object)ServiceControllerStatus.StopPending))
+					ServiceController service = new ServiceController(e.Row.Cells[1].Value.ToString());
+					if (service.Status.Equals((object)ServiceControllerStatus.Stopped) || service.Status.Equals((object)ServiceControllerStatus.StopPending))
 					{
 						e.Row.Cells[6].Value = (object)Starten;
 						((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Green;
