@@ -819,16 +819,7 @@ namespace VDJ_PCOptimizer
 		{
 			foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).Rows)
 			{
-				int num;
 				if (!true.Equals(row.Cells[5].Value))
-				{
-					num = 0;
-				}
-				else
-				{
-					num = 1;
-				}
-				if (num == 0 || num != 1)
 				{
 					continue;
 				}
@@ -870,16 +861,7 @@ namespace VDJ_PCOptimizer
 		{
 			foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).Rows)
 			{
-				int num;
-				if ((int)row.Cells[2].Value == 3)
-				{
-					num = 1;
-				}
-				else
-				{
-					num = 0;
-				}
-				if (num == 0 || num != 1)
+				if ((int)row.Cells[2].Value != 3)
 				{
 					continue;
 				}
@@ -901,16 +883,7 @@ namespace VDJ_PCOptimizer
 		{
 			foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).Rows)
 			{
-				int num;
 				if (!true.Equals(row.Cells[5].Value))
-				{
-					num = 0;
-				}
-				else
-				{
-					num = 1;
-				}
-				if (num == 0 || num != 1)
 				{
 					continue;
 				}
