@@ -132,22 +132,22 @@ namespace VDJ_PCOptimizer
 
 		private void timer2_Tick(object sender, EventArgs e)
 		{
-			((Infragistics.UltraGauge.Resources.LinearGaugeBarMarker)(object)((Infragistics.UltraGauge.Resources.LinearGauge)((Infragistics.UltraGauge.Resources.Gauge)(object)ultraGauge1.Gauges[0])).Scales[0].Markers[0]).Value = getCurrentCpuUsage();
-			((Infragistics.UltraGauge.Resources.LinearGaugeBarMarker)(object)((Infragistics.UltraGauge.Resources.LinearGauge)((Infragistics.UltraGauge.Resources.Gauge)(object)ultraGauge2.Gauges[0])).Scales[0].Markers[0]).Value = PhysMemory / 1073741824f - getAvailableRAM() / 1024f;
+			((LinearGauge)ultraGauge1.Gauges[0]).Scales[0].Markers[0].Value = getCurrentCpuUsage();
+			((LinearGauge)ultraGauge2.Gauges[0]).Scales[0].Markers[0].Value = PhysMemory / 1073741824f - getAvailableRAM() / 1024f;
 		}
 
 		private void Form1_Load(object sender, EventArgs e)
 		{
 			PhysMemory = GetTotalMemoryInBytes();
-			Infragistics.UltraGauge.Resources.LinearGaugeScale linearGaugeScale = ((Infragistics.UltraGauge.Resources.LinearGauge)(object)ultraGauge2.Gauges[0]).Scales[0];
-			((Infragistics.UltraGauge.Resources.GaugeScale)linearGaugeScale).Axis.SetEndValue((object)Math.Round(Convert.ToDouble(PhysMemory / 1.0727418E+09f), 2));
+			LinearGaugeScale linearGaugeScale = ((LinearGauge)ultraGauge2.Gauges[0]).Scales[0];
+			linearGaugeScale.Axis.SetEndValue(Math.Round(Convert.ToDouble(PhysMemory / 1.0727418E+09f), 2));
 			if (Math.Round(Convert.ToDouble(PhysMemory / 1.0727418E+09f), 2) >= 4.0)
 			{
-				((Infragistics.UltraGauge.Resources.GaugeScaleLabelsAppearance)(object)linearGaugeScale.Labels).Frequency = 4.0;
+				linearGaugeScale.Labels.Frequency = 4.0;
 			}
 			else
 			{
-				((Infragistics.UltraGauge.Resources.GaugeScaleLabelsAppearance)(object)linearGaugeScale.Labels).Frequency = 1.0;
+				linearGaugeScale.Labels.Frequency = 1.0;
 			}
 		}
 
@@ -164,7 +164,7 @@ namespace VDJ_PCOptimizer
 			stringsAnpassen(language);
 			try
 			{
-				((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).Rows.Refresh(RefreshRow.FireInitializeRow);
+				ultraGrid1.Rows.Refresh(RefreshRow.FireInitializeRow);
 			}
 			catch (Exception ex)
 			{
@@ -433,25 +433,25 @@ namespace VDJ_PCOptimizer
 				else if (CultureInfo.CurrentUICulture.ToString().StartsWith("es"))
 				{
 					ultraComboEditor1.SelectedIndex = 2;
-					((Control)(object)ultraComboEditor1).Text = "Spain";
+					ultraComboEditor1.Text = "Spain";
 					language = 2;
 				}
 				else if (CultureInfo.CurrentUICulture.ToString().StartsWith("fr"))
 				{
 					ultraComboEditor1.SelectedIndex = 3;
-					((Control)(object)ultraComboEditor1).Text = "France";
+					ultraComboEditor1.Text = "France";
 					language = 3;
 				}
 				else if (CultureInfo.CurrentUICulture.ToString().StartsWith("zh"))
 				{
 					ultraComboEditor1.SelectedIndex = 4;
-					((Control)(object)ultraComboEditor1).Text = "Chinese";
+					ultraComboEditor1.Text = "Chinese";
 					language = 4;
 				}
 				else
 				{
 					ultraComboEditor1.SelectedIndex = 1;
-					((Control)(object)ultraComboEditor1).Text = "English";
+					ultraComboEditor1.Text = "English";
 					language = 1;
 				}
 			}
@@ -502,11 +502,11 @@ namespace VDJ_PCOptimizer
 			try
 			{
 				ServiceController service = new ServiceController(DienstName);
-				if (service.Status.Equals((object)ServiceControllerStatus.Running))
+				if (service.Status.Equals(ServiceControllerStatus.Running))
 				{
 					service.Stop();
 				}
-				if (service.Status.Equals((object)ServiceControllerStatus.Stopped) || service.Status.Equals((object)ServiceControllerStatus.StopPending))
+				if (service.Status.Equals(ServiceControllerStatus.Stopped) || service.Status.Equals(ServiceControllerStatus.StopPending))
 				{
 					Ergebnis = "0";
 				}
@@ -541,11 +541,11 @@ namespace VDJ_PCOptimizer
 			try
 			{
 				ServiceController service = new ServiceController(DienstName);
-				if (service.Status.Equals((object)ServiceControllerStatus.Stopped))
+				if (service.Status.Equals(ServiceControllerStatus.Stopped))
 				{
 					service.Start();
 				}
-				if (service.Status.Equals((object)ServiceControllerStatus.Running) || service.Status.Equals((object)ServiceControllerStatus.StartPending))
+				if (service.Status.Equals(ServiceControllerStatus.Running) || service.Status.Equals(ServiceControllerStatus.StartPending))
 				{
 					Ergebnis = "0";
 				}
@@ -584,7 +584,7 @@ namespace VDJ_PCOptimizer
 				{
 					registryKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\System");
 				}
-				registryKey.SetValue("EnableLUA", (object)0);
+				registryKey.SetValue("EnableLUA", 0);
 				registryKey.Close();
 			}
 			catch (Exception)
@@ -602,7 +602,7 @@ namespace VDJ_PCOptimizer
 				{
 					registryKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\System");
 				}
-				registryKey.SetValue("EnableLUA", (object)1);
+				registryKey.SetValue("EnableLUA", 1);
 				registryKey.Close();
 			}
 			catch (Exception)
@@ -619,7 +619,7 @@ namespace VDJ_PCOptimizer
 
 		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).UpdateData();
+			ultraGrid1.UpdateData();
 			if (Properties.Settings.Default.FirstStart)
 			{
 				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
@@ -663,28 +663,28 @@ namespace VDJ_PCOptimizer
 						DienstBeenden(e.Cell.Row.Cells[1].Value.ToString());
 						if (Ergebnis == "0")
 						{
-							e.Cell.Row.Cells[6].Value = (object)Starten;
+							e.Cell.Row.Cells[6].Value = Starten;
 						}
 						break;
 					case 1:
 						TaskBeenden(e.Cell.Row.Cells[1].Value.ToString());
 						if (Ergebnis == "0")
 						{
-							e.Cell.Row.Cells[6].Value = (object)Starten;
+							e.Cell.Row.Cells[6].Value = Starten;
 						}
 						break;
 					case 2:
 						TaskBeenden(e.Cell.Row.Cells[1].Value.ToString());
 						if (Ergebnis == "0")
 						{
-							e.Cell.Row.Cells[6].Value = (object)Starten;
+							e.Cell.Row.Cells[6].Value = Starten;
 						}
 						break;
 					case 3:
 						Ergebnis = TaskkillAufruf(e.Cell.Row.Cells[3].Value.ToString().Substring(e.Cell.Row.Cells[3].Value.ToString().IndexOf("|") + 1), e.Cell.Row.Cells[1].Value.ToString());
 						if (Ergebnis == "0")
 						{
-							e.Cell.Row.Cells[6].Value = (object)Starten;
+							e.Cell.Row.Cells[6].Value = Starten;
 						}
 						break;
 					}
@@ -697,28 +697,28 @@ namespace VDJ_PCOptimizer
 						DienstStarten(e.Cell.Row.Cells[1].Value.ToString());
 						if (Ergebnis == "0")
 						{
-							e.Cell.Row.Cells[6].Value = (object)Beenden;
+							e.Cell.Row.Cells[6].Value = Beenden;
 						}
 						break;
 					case 1:
 						TaskStarten(e.Cell.Row.Cells[1].Value.ToString());
 						if (Ergebnis == "0")
 						{
-							e.Cell.Row.Cells[6].Value = (object)Beenden;
+							e.Cell.Row.Cells[6].Value = Beenden;
 						}
 						break;
 					case 2:
 						TaskStarten(e.Cell.Row.Cells[1].Value.ToString());
 						if (Ergebnis == "0")
 						{
-							e.Cell.Row.Cells[6].Value = (object)Beenden;
+							e.Cell.Row.Cells[6].Value = Beenden;
 						}
 						break;
 					case 3:
 						Ergebnis = CMDAufruf(e.Cell.Row.Cells[3].Value.ToString().Split('|')[0], e.Cell.Row.Cells[1].Value.ToString());
 						if (Ergebnis == "0")
 						{
-							e.Cell.Row.Cells[6].Value = (object)Beenden;
+							e.Cell.Row.Cells[6].Value = Beenden;
 						}
 						break;
 					}
@@ -728,7 +728,7 @@ namespace VDJ_PCOptimizer
 
 		private void ultraGrid1_AfterRowsDeleted(object sender, EventArgs e)
 		{
-			((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).UpdateData();
+			ultraGrid1.UpdateData();
 			if (Properties.Settings.Default.FirstStart)
 			{
 				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
@@ -753,63 +753,63 @@ namespace VDJ_PCOptimizer
 				try
 				{
 					ServiceController service = new ServiceController(e.Row.Cells[1].Value.ToString());
-					if (service.Status.Equals((object)ServiceControllerStatus.Stopped) || service.Status.Equals((object)ServiceControllerStatus.StopPending))
+					if (service.Status.Equals(ServiceControllerStatus.Stopped) || service.Status.Equals(ServiceControllerStatus.StopPending))
 					{
-						e.Row.Cells[6].Value = (object)Starten;
-						((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Green;
+						e.Row.Cells[6].Value = Starten;
+						e.Row.Cells[4].Appearance.BackColor = Color.Green;
 					}
 					else
 					{
-						e.Row.Cells[6].Value = (object)Beenden;
-						((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Red;
+						e.Row.Cells[6].Value = Beenden;
+						e.Row.Cells[4].Appearance.BackColor = Color.Red;
 					}
 				}
 				catch (Exception)
 				{
-					e.Row.Cells[5].Value = (object)0;
-					e.Row.Cells[6].Value = (object)NichtVorhanden;
-					((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.YellowGreen;
+					e.Row.Cells[5].Value = 0;
+					e.Row.Cells[6].Value = NichtVorhanden;
+					e.Row.Cells[4].Appearance.BackColor = Color.YellowGreen;
 				}
 				break;
 			case 1:
 				if (Process.GetProcessesByName(e.Row.Cells[1].Value.ToString()).Length != 0)
 				{
-					e.Row.Cells[6].Value = (object)Beenden;
-					((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Red;
+					e.Row.Cells[6].Value = Beenden;
+					e.Row.Cells[4].Appearance.BackColor = Color.Red;
 				}
 				else
 				{
-					e.Row.Cells[6].Value = (object)ProzessNichtVorhanden;
-					((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Green;
+					e.Row.Cells[6].Value = ProzessNichtVorhanden;
+					e.Row.Cells[4].Appearance.BackColor = Color.Green;
 				}
 				break;
 			case 2:
 				if (Process.GetProcessesByName(e.Row.Cells[1].Value.ToString()).Length != 0)
 				{
-					e.Row.Cells[6].Value = (object)Beenden;
-					((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Red;
+					e.Row.Cells[6].Value = Beenden;
+					e.Row.Cells[4].Appearance.BackColor = Color.Red;
 				}
 				else
 				{
-					e.Row.Cells[6].Value = (object)ProzessNichtVorhanden;
-					((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Green;
+					e.Row.Cells[6].Value = ProzessNichtVorhanden;
+					e.Row.Cells[4].Appearance.BackColor = Color.Green;
 				}
 				break;
 			case 3:
 				if (ProgrammeZaehlen(e.Row.Cells[1].Value.ToString().Replace(".exe", "")) > 0)
 				{
-					e.Row.Cells[6].Value = (object)Beenden;
-					((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Red;
+					e.Row.Cells[6].Value = Beenden;
+					e.Row.Cells[4].Appearance.BackColor = Color.Red;
 				}
 				else if (e.Row.Cells[3].Value.ToString().Split('|')[0] != "0")
 				{
-					e.Row.Cells[6].Value = (object)Starten;
-					((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Green;
+					e.Row.Cells[6].Value = Starten;
+					e.Row.Cells[4].Appearance.BackColor = Color.Green;
 				}
 				else
 				{
-					e.Row.Cells[6].Value = (object)NoStart;
-					((Infragistics.Win.AppearanceBase)e.Row.Cells[4].Appearance).BackColor = Color.Green;
+					e.Row.Cells[6].Value = NoStart;
+					e.Row.Cells[4].Appearance.BackColor = Color.Green;
 				}
 				break;
 			}
@@ -817,7 +817,7 @@ namespace VDJ_PCOptimizer
 
 		private void Optimieren()
 		{
-			foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).Rows)
+			foreach (UltraGridRow row in ultraGrid1.Rows)
 			{
 				if (!true.Equals(row.Cells[5].Value))
 				{
@@ -829,28 +829,28 @@ namespace VDJ_PCOptimizer
 					DienstBeenden(row.Cells[1].Value.ToString());
 					if (Ergebnis == "0")
 					{
-						row.Cells[6].Value = (object)Starten;
+						row.Cells[6].Value = Starten;
 					}
 					break;
 				case 1:
 					TaskBeenden(row.Cells[1].Value.ToString());
 					if (Ergebnis == "0")
 					{
-						row.Cells[6].Value = (object)Starten;
+						row.Cells[6].Value = Starten;
 					}
 					break;
 				case 2:
 					TaskBeenden(row.Cells[1].Value.ToString());
 					if (Ergebnis == "0")
 					{
-						row.Cells[6].Value = (object)Starten;
+						row.Cells[6].Value = Starten;
 					}
 					break;
 				case 3:
 					Ergebnis = TaskkillAufruf(row.Cells[3].Value.ToString().Substring(row.Cells[3].Value.ToString().IndexOf("|") + 1), row.Cells[1].Value.ToString());
 					if (Ergebnis == "0")
 					{
-						row.Cells[6].Value = (object)Starten;
+						row.Cells[6].Value = Starten;
 					}
 					break;
 				}
@@ -859,7 +859,7 @@ namespace VDJ_PCOptimizer
 
 		private void SonstigesNeueinlesen()
 		{
-			foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).Rows)
+			foreach (UltraGridRow row in ultraGrid1.Rows)
 			{
 				if ((int)row.Cells[2].Value != 3)
 				{
@@ -868,20 +868,20 @@ namespace VDJ_PCOptimizer
 				ProgrammeZaehlen(row.Cells[1].Value.ToString().Replace(".exe", ""));
 				if (Zahl > 0)
 				{
-					row.Cells[6].Value = (object)Beenden;
-					((Infragistics.Win.AppearanceBase)row.Cells[4].Appearance).BackColor = Color.Red;
+					row.Cells[6].Value = Beenden;
+					row.Cells[4].Appearance.BackColor = Color.Red;
 				}
 				else
 				{
-					row.Cells[6].Value = (object)Starten;
-					((Infragistics.Win.AppearanceBase)row.Cells[4].Appearance).BackColor = Color.Green;
+					row.Cells[6].Value = Starten;
+					row.Cells[4].Appearance.BackColor = Color.Green;
 				}
 			}
 		}
 
 		private void Normalisieren()
 		{
-			foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ((Infragistics.Win.UltraWinGrid.UltraGridBase)ultraGrid1).Rows)
+			foreach (UltraGridRow row in ultraGrid1.Rows)
 			{
 				if (!true.Equals(row.Cells[5].Value))
 				{
@@ -893,21 +893,21 @@ namespace VDJ_PCOptimizer
 					DienstStarten(row.Cells[1].Value.ToString());
 					if (Ergebnis == "0")
 					{
-						row.Cells[6].Value = (object)Beenden;
+						row.Cells[6].Value = Beenden;
 					}
 					break;
 				case 1:
 					TaskStarten(row.Cells[1].Value.ToString());
 					if (Ergebnis == "0")
 					{
-						row.Cells[6].Value = (object)Beenden;
+						row.Cells[6].Value = Beenden;
 					}
 					break;
 				case 2:
 					TaskStarten(row.Cells[1].Value.ToString());
 					if (Ergebnis == "0")
 					{
-						row.Cells[6].Value = (object)Beenden;
+						row.Cells[6].Value = Beenden;
 					}
 					break;
 				case 3:
@@ -916,7 +916,7 @@ namespace VDJ_PCOptimizer
 						Ergebnis = CMDAufruf(row.Cells[3].Value.ToString().Split('|')[0], row.Cells[1].Value.ToString());
 						if (Ergebnis == "0")
 						{
-							row.Cells[6].Value = (object)Beenden;
+							row.Cells[6].Value = Beenden;
 						}
 					}
 					break;
